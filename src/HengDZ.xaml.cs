@@ -533,15 +533,16 @@ namespace 色环电阻识别
         {
             // In the four-band layout the first digit button and its text are collapsed. button4
             // takes over the position and size of button3, so the bands stay in place and button4
-            // becomes the first digit. Dian is hidden too. In this layout the shown value is
-            // DZDaXiao2, Dian1, DZDaXiao3 and the unit.
+            // becomes the first digit. Dian stays shown, before the first digit, where yellow and
+            // silver put the point. In this layout the shown value is Dian, DZDaXiao2, Dian1,
+            // DZDaXiao3 and the unit.
             button3.Visibility = Visibility.Collapsed;
             DZDaXiao1.Visibility = Visibility.Collapsed;
             button4.Margin = button3.Margin;
             button4.Height = button3.Height;
             button4.Width = button3.Width;
             button2.Visibility = Visibility.Collapsed;
-            Dian.Visibility = Visibility.Collapsed;
+            Dian.Visibility = Visibility.Visible;
             button1.Visibility = Visibility.Visible;
         }
         //判断4色环时状态下按钮的隐藏和显示

@@ -382,10 +382,15 @@ namespace 色环电阻识别
 
         /// <summary>
         /// Records the five-band margins and S2's size. Wu puts back exactly these values, so they
-        /// must be read while the page is in five-band layout, before any SS_Click.
+        /// must be read while the page is in five-band layout. Loaded fires again when the page
+        /// comes back from HengDZ, so it records nothing while x is false.
         /// </summary>
         private void PhoneApplicationPage_Loaded(object sender, RoutedEventArgs e)
         {
+            if (x == false)
+            {
+                return;
+            }
             s_2 = S2.Margin;
             Wi = S2.Width;
             H = S2.Height;
@@ -433,7 +438,8 @@ namespace 色环电阻识别
                 Uri uri = new Uri("/色环电阻识别;component/Images/电阻.png", UriKind.Relative);
                 imagesource = Application.GetResourceStream(uri);
                 WriteableBitmap wb = new WriteableBitmap(449, 90);
-                wb.LoadJpeg(imagesource.Stream);
+                wb.SetSource(imagesource.Stream);
+                imagesource.Stream.Close();
                 image1.Source = wb;
 
                 
@@ -506,7 +512,8 @@ namespace 色环电阻识别
                 Uri uri = new Uri("/色环电阻识别;component/Images/4色.png", UriKind.Relative);
                 imagesource = Application.GetResourceStream(uri);
                 WriteableBitmap wb = new WriteableBitmap((int)image1.MinWidth, 90);
-                wb.LoadJpeg(imagesource.Stream);
+                wb.SetSource(imagesource.Stream);
+                imagesource.Stream.Close();
                 image1.Source = wb;
 
                 
@@ -519,10 +526,11 @@ namespace 色环电阻识别
                     S2.Height = S1.Height;
                     S2.Width = 60;
                     S2.Margin = S1.Margin;
-                    // The first digit and the point after it leave the readout. The value is then
-                    // read from DZDaXiao2 and DZDaXiao3 with the same multiplier labels.
+                    // The first digit leaves the readout. The value is then read from DZDaXiao2 and
+                    // DZDaXiao3 with the same multiplier labels. Dian stays shown, now before the
+                    // first digit, as yellow and silver need: 2,7 reads ".27M" and ".27".
                     DZDaXiao1.Text = "";
-                    Dian.Visibility = System.Windows.Visibility.Collapsed; 
+                    Dian.Visibility = System.Windows.Visibility.Visible; 
 
                     // S3 is also moved relative to where it is, 30 left and 1 up. Wu restores it
                     // from S_3.

@@ -1,5 +1,5 @@
 // Stand-in for the Windows Phone platform: brushes and bitmaps. It keeps colours and pixel sizes;
-// it draws and decodes nothing.
+// it draws nothing and decodes no pixels.
 using System;
 using System.Buffers.Binary;
 using System.IO;
@@ -39,22 +39,27 @@ namespace System.Windows.Media.Imaging
     {
         public int PixelWidth { get; protected set; }
         public int PixelHeight { get; protected set; }
+
+        /// <summary>
+        /// Takes the pixel size from the PNG picture's header.
+        /// </summary>
+        public void SetSource(Stream streamSource)
+        {
+            byte[] header = new byte[24];
+            streamSource.ReadExactly(header);
+            PixelWidth = BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16));
+            PixelHeight = BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20));
+        }
     }
 
     public class BitmapImage : BitmapSource
     {
-        /// <summary>
-        /// Takes the pixel size from the PNG resource's header.
-        /// </summary>
         public BitmapImage(Uri uriSource)
         {
-            byte[] header = new byte[24];
             using (Stream stream = Xaml.Open(uriSource))
             {
-                stream.ReadExactly(header);
+                SetSource(stream);
             }
-            PixelWidth = BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16));
-            PixelHeight = BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20));
         }
     }
 
@@ -64,17 +69,6 @@ namespace System.Windows.Media.Imaging
         {
             PixelWidth = pixelWidth;
             PixelHeight = pixelHeight;
-        }
-    }
-
-    public static class Extensions
-    {
-        /// <summary>
-        /// Reads the picture's stream; the stand-in decodes nothing.
-        /// </summary>
-        public static void LoadJpeg(this WriteableBitmap bitmap, Stream source)
-        {
-            source.CopyTo(Stream.Null);
         }
     }
 }

@@ -88,11 +88,12 @@ namespace Microsoft.Phone.Controls
         }
 
         /// <summary>
-        /// Makes the page before this one current; throws where there is none.
+        /// Makes the page before this one current and loads it again; throws where there is none.
         /// </summary>
         public void GoBack()
         {
             Content = backStack.Pop();
+            Content.OnLoaded();
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace 色环电阻识别.Tests
         {
             string start = Screen.Of("");
             string screen = Screen.Of("menu 4色环");
-            foreach (string name in new[] { "S1", "Hei1", "Dian" })
+            foreach (string name in new[] { "S1", "Hei1" })
             {
                 Assert.Null(Screen.Line(screen, name));
             }
@@ -53,9 +53,13 @@ namespace 色环电阻识别.Tests
             Assert.Equal("#FF000000 150,0,0,0 80x40", Screen.Line(screen, "Hei2"));
             Assert.Equal("\"\"", Screen.Line(screen, "DZDaXiao1"));
             Assert.Equal("27KΩ±5", Screen.Readout(Screen.Of("menu 4色环 tap Hong1 tap Zi2 tap Huang3 tap JHuang2")));
+            Assert.Equal(".27MΩ±", Screen.Readout(Screen.Of("menu 4色环 tap Hong1 tap Zi2 tap QHuang3")));
+            Assert.Equal(".27Ω±", Screen.Readout(Screen.Of("menu 4色环 tap Hong1 tap Zi2 tap JBai1")));
 
             string back = Screen.Of("menu 4色环 menu 5色环");
             Assert.Equal(start.Replace("image1: BitmapImage", "image1: WriteableBitmap"), back);
+            // Coming back from Page1 loads the page again, in the four-band layout.
+            Assert.Equal(back, Screen.Of("menu 4色环 rotate LandscapeLeft rotate PortraitUp menu 5色环"));
         }
 
         [Fact]

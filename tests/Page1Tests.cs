@@ -49,13 +49,16 @@ namespace 色环电阻识别.Tests
         public void FourBandLayoutAndBack()
         {
             string screen = Screen.Of(Landscape + "tap button2");
-            foreach (string name in new[] { "button3", "DZDaXiao1", "Dian", "button2" })
+            foreach (string name in new[] { "button3", "DZDaXiao1", "button2" })
             {
                 Assert.Null(Screen.Line(screen, name));
             }
             Assert.Equal("none 180,30,0,0 70x220", Screen.Line(screen, "button4"));
             Assert.NotNull(Screen.Line(screen, "button1"));
-            Assert.Equal("27KΩ±", Screen.Readout(Screen.Of(Landscape + "tap button2 tap button4 tap Hong1 tap button5 tap Zi1 tap button6 tap Huang1")));
+            string bands = Landscape + "tap button2 tap button4 tap Hong1 tap button5 tap Zi1 tap button6 tap ";
+            Assert.Equal("27KΩ±", Screen.Readout(Screen.Of(bands + "Huang1")));
+            Assert.Equal(".27MΩ±", Screen.Readout(Screen.Of(bands + "QHuang1")));
+            Assert.Equal(".27Ω±", Screen.Readout(Screen.Of(bands + "JBai1")));
 
             Assert.Equal(Screen.Of(Landscape), Screen.Of(Landscape + "tap button2 tap button1"));
         }
