@@ -73,17 +73,3 @@ namespace System.Windows.Media.Imaging
     }
 }
 
-// The app's files name these namespaces; a placeholder type makes each exist.
-namespace System.Windows.Ink
-{
-    internal class Placeholder
-    {
-    }
-}
-
-namespace System.Windows.Media.Animation
-{
-    internal class Placeholder
-    {
-    }
-}
