@@ -380,11 +380,11 @@ namespace 色环电阻识别
         /// <summary>
         /// Records the five-band margins and S2's size. Wu puts back exactly these values, so they
         /// must be read while the page is in five-band layout. Loaded fires again when the page
-        /// comes back from HengDZ, so it records nothing while x is false.
+        /// comes back from HengDZ, so it records nothing while isFiveBand is false.
         /// </summary>
         private void PhoneApplicationPage_Loaded(object sender, RoutedEventArgs e)
         {
-            if (x == false)
+            if (!isFiveBand)
             {
                 return;
             }
@@ -421,13 +421,13 @@ namespace 色环电阻识别
         /// CS_Click each act only from the opposite state, so tapping the same button again does
         /// nothing.
         /// </summary>
-        bool x = true;
+        bool isFiveBand = true;
         /// <summary>
-        /// Switches back to the five-band layout. It acts only when x is false.
+        /// Switches back to the five-band layout. It acts only when isFiveBand is false.
         /// </summary>
         private void CS_Click(object sender, EventArgs e)
         {
-            if (x == false)
+            if (!isFiveBand)
             {
                 StreamResourceInfo imagesource = null;
                 // GetResourceStream returns null when no resource exists at this path, and reading
@@ -441,20 +441,20 @@ namespace 色环电阻识别
 
                 
                 Wu();
-                x = true;
+                isFiveBand = true;
             }
 
         }
 
         /// <summary>
-        /// Turns the four-band layout back into five-band by undoing SS_Click and s() from the
+        /// Turns the four-band layout back into five-band by undoing SS_Click and Si() from the
         /// load-time snapshot.
         /// </summary>
         private void Wu()
         {
                 S1.Visibility = Hei1.Visibility = He.Visibility = Hong.Visibility = Huang.Visibility = QHuang.Visibility = Lv.Visibility = Lan.Visibility = Zi.Visibility = Yin.Visibility = Bai.Visibility = System.Windows.Visibility.Visible;
                 // Order matters here. He..Bai must copy their margins from He1..Bai1 before those
-                // are restored below, because s() parked the first row's positions in He1..Bai1
+                // are restored below, because Si() parked the first row's positions in He1..Bai1
                 // during four-band mode. Swapping the two blocks would give both rows the second
                 // row's original positions.
                 He.Margin = He1.Margin;
@@ -503,7 +503,7 @@ namespace 色环电阻识别
         /// </summary>
         private void SS_Click(object sender, EventArgs e)
         {
-            if (x == true)
+            if (isFiveBand)
             {
                 StreamResourceInfo imagesource = null;
                 Uri uri = new Uri("/色环电阻识别;component/Images/4色.png", UriKind.Relative);
@@ -532,12 +532,12 @@ namespace 色环电阻识别
                     // S3 is also moved relative to where it is, 30 left and 1 up. Wu restores it
                     // from S_3.
                     S3.Margin = new Thickness(S3.Margin.Left - 30, S3.Margin.Top - 1, S3.Margin.Right, S3.Margin.Bottom);
-                    s();
-                    x = false;
+                    Si();
+                    isFiveBand = false;
             }
         }
 
-        private void s()
+        private void Si()
         {
             // Moves the second-digit buttons into the first row's positions while that row is
             // collapsed. Their own original margins stay in he_1..bai_1. Hei1 is not moved because
@@ -553,9 +553,9 @@ namespace 色环电阻识别
             Bai1.Margin = Bai.Margin;
 
 
-            // These shifts are relative to the current margin, so each extra run of s() would move
-            // the third-digit row another 50 left. Only the x check in SS_Click stops that. Wu
-            // undoes the shift from the hei_2..bai_2 snapshot, not by adding 50 back.
+            // These shifts are relative to the current margin, so each extra run of Si() would move
+            // the third-digit row another 50 left. Only the isFiveBand check in SS_Click stops
+            // that. Wu undoes the shift from the hei_2..bai_2 snapshot, not by adding 50 back.
             Hei2.Margin = new Thickness(Hei2.Margin.Left - 50, Hei2.Margin.Top, Hei2.Margin.Right, Hei2.Margin.Bottom);
             He2.Margin = new Thickness(He2.Margin.Left - 50, He2.Margin.Top, He2.Margin.Right, He2.Margin.Bottom);
             Hong2.Margin = new Thickness(Hong2.Margin.Left - 50, Hong2.Margin.Top, Hong2.Margin.Right, Hong2.Margin.Bottom);
