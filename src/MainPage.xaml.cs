@@ -18,7 +18,7 @@ namespace 色环电阻识别
             InitializeComponent();
 
             
-            this.OrientationChanged += new EventHandler<OrientationChangedEventArgs>(MainPage_OrientationChanged);
+            this.OrientationChanged += MainPage_OrientationChanged;
         }
 
 
@@ -429,12 +429,10 @@ namespace 色环电阻识别
         {
             if (!isFiveBand)
             {
-                StreamResourceInfo imagesource = null;
                 // GetResourceStream returns null when no resource exists at this path, and reading
                 // .Stream below would then throw.
-                Uri uri = new Uri("/色环电阻识别;component/Images/电阻.png", UriKind.Relative);
-                imagesource = Application.GetResourceStream(uri);
-                WriteableBitmap wb = new WriteableBitmap(449, 90);
+                StreamResourceInfo imagesource = Application.GetResourceStream(new Uri("/色环电阻识别;component/Images/电阻.png", UriKind.Relative));
+                WriteableBitmap wb = new WriteableBitmap((int)image1.MinWidth, 90);
                 wb.SetSource(imagesource.Stream);
                 imagesource.Stream.Close();
                 image1.Source = wb;
@@ -452,7 +450,7 @@ namespace 色环电阻识别
         /// </summary>
         private void Wu()
         {
-                S1.Visibility = Hei1.Visibility = He.Visibility = Hong.Visibility = Huang.Visibility = QHuang.Visibility = Lv.Visibility = Lan.Visibility = Zi.Visibility = Yin.Visibility = Bai.Visibility = System.Windows.Visibility.Visible;
+                S1.Visibility = Hei1.Visibility = He.Visibility = Hong.Visibility = Huang.Visibility = QHuang.Visibility = Lv.Visibility = Lan.Visibility = Zi.Visibility = Yin.Visibility = Bai.Visibility = Visibility.Visible;
                 // Order matters here. He..Bai must copy their margins from He1..Bai1 before those
                 // are restored below, because Si() parked the first row's positions in He1..Bai1
                 // during four-band mode. Swapping the two blocks would give both rows the second
@@ -469,7 +467,7 @@ namespace 色环电阻识别
                 // Puts back a leading "0" placeholder, since the first row offers only 1 to 9.
                 // S1's background keeps whatever colour it last had.
                 DZDaXiao1.Text = "0";
-                Dian.Visibility = System.Windows.Visibility.Visible;  
+                Dian.Visibility = Visibility.Visible;  
 
                 S3.Margin = S_3;
                 He1.Margin = he_1;
@@ -505,9 +503,7 @@ namespace 色环电阻识别
         {
             if (isFiveBand)
             {
-                StreamResourceInfo imagesource = null;
-                Uri uri = new Uri("/色环电阻识别;component/Images/4色.png", UriKind.Relative);
-                imagesource = Application.GetResourceStream(uri);
+                StreamResourceInfo imagesource = Application.GetResourceStream(new Uri("/色环电阻识别;component/Images/4色.png", UriKind.Relative));
                 WriteableBitmap wb = new WriteableBitmap((int)image1.MinWidth, 90);
                 wb.SetSource(imagesource.Stream);
                 imagesource.Stream.Close();
@@ -516,7 +512,7 @@ namespace 色环电阻识别
                 
                     // Hei1 is hidden along with the first row. In four-band mode the second-digit
                     // row becomes the leading digit, and like the first row it then offers no "0".
-                    S1.Visibility = Hei1.Visibility = He.Visibility = Hong.Visibility = Huang.Visibility = QHuang.Visibility = Lv.Visibility = Lan.Visibility = Zi.Visibility = Yin.Visibility = Bai.Visibility = System.Windows.Visibility.Collapsed;
+                    S1.Visibility = Hei1.Visibility = He.Visibility = Hong.Visibility = Huang.Visibility = QHuang.Visibility = Lv.Visibility = Lan.Visibility = Zi.Visibility = Yin.Visibility = Bai.Visibility = Visibility.Collapsed;
 
                     // S2 moves into S1's slot and takes its height. Its width is fixed at 60 here,
                     // and Wu restores it from Wi.
@@ -527,7 +523,7 @@ namespace 色环电阻识别
                     // DZDaXiao3 with the same multiplier labels. Dian stays shown, now before the
                     // first digit, as yellow and silver need: 2,7 reads ".27M" and ".27".
                     DZDaXiao1.Text = "";
-                    Dian.Visibility = System.Windows.Visibility.Visible; 
+                    Dian.Visibility = Visibility.Visible; 
 
                     // S3 is also moved relative to where it is, 30 left and 1 up. Wu restores it
                     // from S_3.
