@@ -72,4 +72,3 @@ namespace System.Windows.Media.Imaging
         }
     }
 }
-
